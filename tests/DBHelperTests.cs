@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.IO;
+using SvcClass;
+using Xunit;
+
+public class DBHelperTests
+{
+    [Fact]
+    public void OpensSectionOfDefaultFile()
+    {
+        using (SqlConnection cn = DBHelper.DBOpen_Sql("DB"))
+        {
+            Assert.Equal("ePortal", cn.Database);
+        }
+    }
+
+    [Fact]
+    public void OpensSectionOfOtherFile()
+    {
+        File.WriteAllText("other.xml", "<a><Shop><DBIP>127.0.0.1</DBIP><DBName>Shop</DBName><UID>sa</UID><PWD>pw</PWD></Shop></a>");
+        using (SqlConnection cn = DBHelper.DBOpen_Sql("Shop", "other.xml"))
+        {
+            Assert.Equal("Shop", cn.Database);
+        }
+    }
+}
