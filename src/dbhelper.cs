@@ -23,9 +23,9 @@ namespace SvcClass
         /// <param name="ls_DBSectionName">區塊名稱</param>
         public static SqlConnection DBOpen_Sql(string ls_DBSectionName, string ls_sXMLFile)
         {
-            // Only an empty string falls back to the default file; a null path is passed on
+            // A null or empty path falls back to the default file; any other path is passed on
             // unchanged to the settings reader.
-            if (ls_sXMLFile == "") ls_sXMLFile = ls_XMLFile;
+            if (string.IsNullOrEmpty(ls_sXMLFile)) ls_sXMLFile = ls_XMLFile;
 
             SqlConnection cn = null;
 
@@ -35,9 +35,9 @@ namespace SvcClass
             string PWD = XMLFun.GetStrXMLIni_More(ls_DBSectionName, "PWD", ls_sXMLFile);
 
 
-            // Values are concatenated unescaped, so a ';' or '=' inside a value changes the
+            // The builder quotes each value, so a ';' or '=' inside a value cannot change the
             // connection string.
-            string ConStr = "server=" + IP + ";uid=" + UID + ";pwd=" + PWD + ";database=" + DBName;
+            string ConStr = new SqlConnectionStringBuilder { DataSource = IP, UserID = UID, Password = PWD, InitialCatalog = DBName }.ConnectionString;
             cn = new SqlConnection(ConStr);
             // The connection is returned already open; the caller owns it and must close or
             // dispose it.

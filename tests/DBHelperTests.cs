@@ -12,12 +12,16 @@ public class DBHelperTests
         {
             Assert.Equal("ePortal", cn.Database);
         }
+        using (SqlConnection cn = DBHelper.DBOpen_Sql("DB", null))
+        {
+            Assert.Equal("ePortal", cn.Database);
+        }
     }
 
     [Fact]
     public void OpensSectionOfOtherFile()
     {
-        File.WriteAllText("other.xml", "<a><Shop><DBIP>127.0.0.1</DBIP><DBName>Shop</DBName><UID>sa</UID><PWD>pw</PWD></Shop></a>");
+        File.WriteAllText("other.xml", "<a><Shop><DBIP>127.0.0.1</DBIP><DBName>Shop</DBName><UID>sa</UID><PWD>p;w=1</PWD></Shop></a>");
         using (SqlConnection cn = DBHelper.DBOpen_Sql("Shop", "other.xml"))
         {
             Assert.Equal("Shop", cn.Database);
